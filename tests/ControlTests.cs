@@ -255,7 +255,7 @@ namespace VIDEOCAPLib.Tests
         }
 
         [Fact]
-        public void TheIPCameraImageBecomesTheSource()
+        public async Task TheIPCameraImageBecomesTheSource()
         {
             UseHardware("audio|Microphone|pins=Mic");
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -280,7 +280,7 @@ namespace VIDEOCAPLib.Tests
 
             var control = Control();
             Assert.Equal(1, control.StartIPCamera(url, "viewer", "secret"));
-            Assert.Equal("viewer", served.Result);
+            Assert.Equal("viewer", await served);
             listener.Stop();
             Assert.Equal(1, control.Start());
             var pixel = Snap(control).GetPixel(160, 120);
