@@ -76,7 +76,7 @@ namespace VideoCapStandIn
     [ClassInterface(ClassInterfaceType.None)]
     public class Devices : NameCollection, IDevices
     {
-        public Devices() : base(Hardware.Names("video")) { }
+        public Devices() : base(Hardware.Names(Hardware.Load()["video"])) { }
         public short FindDevice(string strDeviceName) => Find("FindDevice", strDeviceName);
         public string FindDeviceName(short index) => Name("FindDeviceName", index);
     }
@@ -84,7 +84,7 @@ namespace VideoCapStandIn
     [ClassInterface(ClassInterfaceType.None)]
     public class AudioDevices : NameCollection, IAudioDevices
     {
-        public AudioDevices() : base(Hardware.Names("audio")) { }
+        public AudioDevices() : base(Hardware.Names(Hardware.Load()["audio"])) { }
         public short FindDevice(string strDeviceName) => Find("FindDevice", strDeviceName);
         public string FindDeviceName(short index) => Name("FindDeviceName", index);
     }
@@ -92,7 +92,7 @@ namespace VideoCapStandIn
     [ClassInterface(ClassInterfaceType.None)]
     public class AudioCompressors : NameCollection, IAudioCompressors
     {
-        public AudioCompressors() : base(Hardware.Names("audiocompressor")) { }
+        public AudioCompressors() : base(Hardware.Names(Hardware.Load()["audiocompressor"])) { }
         public short FindAudioCompressor(string strName) => Find("FindAudioCompressor", strName);
         public string FindAudioCompressorName(short index) => Name("FindAudioCompressorName", index);
     }
@@ -101,7 +101,7 @@ namespace VideoCapStandIn
     [ClassInterface(ClassInterfaceType.None)]
     public class AudioInputPins : NameCollection, IAudioInputPins
     {
-        public AudioInputPins() : base(Hardware.Load("audio").Select(d => d["pins"]).FirstOrDefault() ?? new string[0]) { }
+        public AudioInputPins() : base(Hardware.Load()["audio"].Select(d => d["pins"]).FirstOrDefault() ?? new string[0]) { }
         public short FindInputPin(string strInputPinName) => Find("FindInputPin", strInputPinName);
         public string FindInputPinName(short index) => Name("FindInputPinName", index);
 

@@ -9,7 +9,7 @@ namespace VideoCapStandIn
 {
     public class Device
     {
-        public string Name = "";
+        public string Kind, Name = "";
         public Dictionary<string, string[]> Values = new Dictionary<string, string[]>();
 
         public string[] this[string key]
@@ -20,8 +20,8 @@ namespace VideoCapStandIn
 
     public static class Hardware
     {
-        /// <summary>The devices of one kind (video, audio, videocompressor, audiocompressor, wmvprofile), in file order.</summary>
-        public static List<Device> Load(string kind)
+        /// <summary>The devices by kind (video, audio, videocompressor, audiocompressor, wmvprofile), in file order.</summary>
+        public static ILookup<string, Device> Load()
         {
             var file = Environment.GetEnvironmentVariable("VIDEOCAP_HARDWARE");
             if (string.IsNullOrEmpty(file))
@@ -30,9 +30,9 @@ namespace VideoCapStandIn
             foreach (var line in File.ReadAllLines(file))
             {
                 var fields = line.Split('#')[0].Split('|').Select(f => f.Trim()).ToArray();
-                if (fields.Length < 2 || fields[0] != kind)
+                if (fields.Length < 2)
                     continue;
-                var device = new Device { Name = fields[1] };
+                var device = new Device { Kind = fields[0], Name = fields[1] };
                 foreach (var field in fields.Skip(2).Where(f => f.Contains("=")))
                 {
                     var at = field.IndexOf('=');
@@ -40,12 +40,12 @@ namespace VideoCapStandIn
                 }
                 devices.Add(device);
             }
-            return devices;
+            return devices.ToLookup(d => d.Kind);
         }
 
-        public static string[] Names(string kind)
+        public static string[] Names(IEnumerable<Device> devices)
         {
-            return Load(kind).Select(d => d.Name).ToArray();
+            return devices.Select(d => d.Name).ToArray();
         }
 
         /// <summary>The name at index, or "" when the index is out of range.</summary>

@@ -53,11 +53,12 @@ namespace VideoCapStandIn
 
         void Reset()
         {
-            videos = Hardware.Load("video");
-            audios = Hardware.Load("audio");
-            videoCompressors = Hardware.Names("videocompressor");
-            audioCompressors = Hardware.Names("audiocompressor");
-            profiles = Hardware.Names("wmvprofile");
+            var hardware = Hardware.Load();
+            videos = hardware["video"].ToList();
+            audios = hardware["audio"].ToList();
+            videoCompressors = Hardware.Names(hardware["videocompressor"]);
+            audioCompressors = Hardware.Names(hardware["audiocompressor"]);
+            profiles = Hardware.Names(hardware["wmvprofile"]);
             video = audio = rotation = pipSources = 0;
             width = 320;
             height = 240;
@@ -86,7 +87,7 @@ namespace VideoCapStandIn
         Device VideoDevice => HasVideo ? videos[video] : new Device();
         Device AudioDevice => HasAudio ? audios[audio] : new Device();
 
-        static string Name(List<Device> devices, short index) => Hardware.At(devices.ConvertAll(d => d.Name), index);
+        static string Name(List<Device> devices, short index) => Hardware.At(Hardware.Names(devices), index);
         static Color Ole(uint colour) => ColorTranslator.FromOle((int) colour);
         static bool InRange(params short[] values) => values.All(v => v >= 0 && v <= 255);
 
