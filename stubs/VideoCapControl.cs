@@ -20,7 +20,7 @@ namespace VideoCapStandIn
             public short X, Y, Size = 12;
             public string Value, Font = FontFamily.GenericSansSerif.Name;
             public FontStyle Style;
-            public Color Colour = Color.White;
+            public Color Colour = Color.White, Back = Color.Transparent;
             public bool Shown = true;
         }
 
@@ -41,7 +41,6 @@ namespace VideoCapStandIn
         Point? time;
         List<string> scrollTexts;
         Text scroll;
-        Color scrollBack;
         Dictionary<int, Bitmap> handles;
         Bitmap ipImage;
         Picture samplePicture;
@@ -69,7 +68,6 @@ namespace VideoCapStandIn
             time = null;
             scrollTexts = new List<string>();
             scroll = new Text();
-            scrollBack = Color.Transparent;
             handles = new Dictionary<int, Bitmap>();
             ipImage = null;
             samplePicture = null;
@@ -122,13 +120,7 @@ namespace VideoCapStandIn
                 foreach (var image in images.Values.Where(i => i.Shown))
                     g.DrawImage(image.Image, new Rectangle(image.X, image.Y, image.Image.Width, image.Image.Height));
                 if (scrollTexts.Count > 0)
-                {
-                    var value = string.Join("   ", scrollTexts);
-                    using (var font = new Font(scroll.Font, scroll.Size, scroll.Style))
-                    using (var back = new SolidBrush(scrollBack))
-                        g.FillRectangle(back, new RectangleF(new PointF(scroll.X, scroll.Y), g.MeasureString(value, font)));
-                    DrawString(g, scroll, value);
-                }
+                    DrawString(g, scroll, string.Join("   ", scrollTexts));
             }
             if (gray || invert)
                 for (var x = 0; x < width; x++)
@@ -150,8 +142,12 @@ namespace VideoCapStandIn
         static void DrawString(Graphics g, Text text, string value)
         {
             using (var font = new Font(text.Font, text.Size, text.Style))
+            using (var back = new SolidBrush(text.Back))
             using (var brush = new SolidBrush(text.Colour))
+            {
+                g.FillRectangle(back, new RectangleF(new PointF(text.X, text.Y), g.MeasureString(value, font)));
                 g.DrawString(value, font, brush, text.X, text.Y);
+            }
         }
 
         /// <summary>Shows a copy of the image in slot iIndex: transparent where it has clrTranColor, else of alpha iAlphaValue.</summary>
@@ -452,7 +448,7 @@ namespace VideoCapStandIn
         }
 
         public void EffectScrollTextColor(short iRValue, short iGValue, short iBValue, short iAlphaValue) { Log(nameof(EffectScrollTextColor), iRValue, iGValue, iBValue, iAlphaValue); scroll.Colour = Color.FromArgb(iAlphaValue, iRValue, iGValue, iBValue); }
-        public void EffectScrollTextBgColor(short iRValue, short iGValue, short iBValue, short iAlphaValue) { Log(nameof(EffectScrollTextBgColor), iRValue, iGValue, iBValue, iAlphaValue); scrollBack = Color.FromArgb(iAlphaValue, iRValue, iGValue, iBValue); }
+        public void EffectScrollTextBgColor(short iRValue, short iGValue, short iBValue, short iAlphaValue) { Log(nameof(EffectScrollTextBgColor), iRValue, iGValue, iBValue, iAlphaValue); scroll.Back = Color.FromArgb(iAlphaValue, iRValue, iGValue, iBValue); }
         public void EffectScrollTextPos(short iX, short iY) { Log(nameof(EffectScrollTextPos), iX, iY); scroll.X = iX; scroll.Y = iY; }
         public void EffectScrollTextFadeEdge(double fFadeStart, double fFadeEnd) => Log(nameof(EffectScrollTextFadeEdge), fFadeStart, fFadeEnd);
 
