@@ -150,7 +150,7 @@ namespace VideoCapStandIn
             }
         }
 
-        /// <summary>Shows a copy of the image in slot iIndex: transparent where it has clrTranColor, else of alpha iAlphaValue.</summary>
+        /// <summary>Shows a copy of the image in slot iIndex: transparent where it has clrTranColor, else its own alpha scaled by iAlphaValue.</summary>
         void SetImage(short iIndex, short iX, short iY, Bitmap source, uint clrTranColor, short iAlphaValue)
         {
             var transparent = Ole(clrTranColor).ToArgb() & 0xFFFFFF;
@@ -160,7 +160,7 @@ namespace VideoCapStandIn
                 for (var y = 0; y < source.Height; y++)
                 {
                     var c = source.GetPixel(x, y);
-                    image.SetPixel(x, y, (c.ToArgb() & 0xFFFFFF) == transparent ? Color.Transparent : Color.FromArgb(alpha, c));
+                    image.SetPixel(x, y, (c.ToArgb() & 0xFFFFFF) == transparent ? Color.Transparent : Color.FromArgb(c.A * alpha / 255, c));
                 }
             images[iIndex] = new Overlay { X = iX, Y = iY, Image = image };
         }

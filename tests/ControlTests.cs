@@ -68,7 +68,7 @@ namespace VIDEOCAPLib.Tests
             {
                 for (var x = 0; x < 20; x++)
                     for (var y = 0; y < 20; y++)
-                        image.SetPixel(x, y, x < 10 ? Color.Red : Color.Blue);
+                        image.SetPixel(x, y, y >= 15 ? Color.Transparent : x < 10 ? Color.Red : Color.Blue);
                 image.Save(file, ImageFormat.Png);
             }
             return file;
@@ -214,6 +214,7 @@ namespace VIDEOCAPLib.Tests
             var shown = Snap(control);
             Assert.Equal(Color.Red.ToArgb(), shown.GetPixel(55, 65).ToArgb());
             Assert.Equal(background, shown.GetPixel(65, 65));
+            Assert.Equal(background, shown.GetPixel(55, 77));
 
             var handle = control.SnapShot2HBITMAP();
             control.ShowImage(0, false);
