@@ -136,8 +136,9 @@ static HRESULT enum_next(Enum *e, uint32_t wanted, char *variants, uint32_t *fet
 
 static HRESULT enum_skip(Enum *e, uint32_t n)
 {
-    e->position = e->position + n > e->count ? e->count : e->position + n;
-    return e->position < e->count ? S_OK : S_FALSE;
+    uint32_t left = e->count - e->position;
+    e->position = n > left ? e->count : e->position + n;
+    return n <= left ? S_OK : S_FALSE;
 }
 
 static HRESULT enum_reset(Enum *e)
