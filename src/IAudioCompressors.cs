@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace VIDEOCAPLib
 {
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2), so calls bind through the DispIds below, not
+    /// Dispatch-only interface (InterfaceIsIDispatch), so calls bind through the DispIds below, not
     /// vtable order.
     /// </summary>
     [TypeLibType((short) 4096)]
     [Guid("84AACB3E-E9E5-4DD2-A677-8A099A5BFF25")]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IAudioCompressors : System.Collections.IEnumerable
     {

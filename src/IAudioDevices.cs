@@ -10,7 +10,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("D4E1418D-11CD-4AEF-BBBC-5518AB049180")]
     [TypeLibType((short) 4096)]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IAudioDevices : System.Collections.IEnumerable
     {

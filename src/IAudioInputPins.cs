@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
 	/// </summary>
 	[TypeLibType((short) 4096)]
 	[Guid("1699DFCD-4AED-48A5-8C48-9CF2733F1F07")]
-	[InterfaceType((short) 2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface IAudioInputPins : System.Collections.IEnumerable
 	{

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("B0FB0862-4A4F-4395-BB42-8D31903ED98C")]
     [ComImport]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType((short) 0x1000)]
     public interface IDevices : System.Collections.IEnumerable
     {

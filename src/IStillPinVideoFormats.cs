@@ -8,7 +8,7 @@ namespace VIDEOCAPLib
     /// Has no enumerator, unlike IVideoFormats, and its DispIds differ: name is 4 and width 5 here.
     /// </summary>
     [Guid("D75BBF1B-BF82-4449-A616-AEC2EC167FE6")]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType((short) 4096)]
     [ComImport]
     public interface IStillPinVideoFormats

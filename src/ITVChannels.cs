@@ -7,7 +7,7 @@ namespace VIDEOCAPLib
     /// <summary>
     /// Dispatch-only interface for TV channels; members bind by DispId.
     /// </summary>
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType((short) 4096)]
     [Guid("5C67BD7A-E0FA-41EF-8A03-F04DE42B9705")]
     [ComImport]

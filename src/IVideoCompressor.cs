@@ -8,7 +8,7 @@ namespace VIDEOCAPLib
 	/// Dispatch-only interface whose one member binds by DispId 2.
 	/// </summary>
 	[Guid("23A87658-4229-4F90-8E1A-05EBB407B71B")]
-	[InterfaceType((short) 2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[TypeLibType((short) 4096)]
 	[ComImport]
 	public interface IVideoCompressor

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [TypeLibType((short) 4096)]
     [Guid("19534C76-9593-4369-B2EF-7163D0AC5553")]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IVideoCompressors
     {

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// share DispId tables.
     /// </summary>
     [Guid("DD55C4EB-00E7-46AD-8137-E5A3EFA206E8")]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType((short) 4096)]
     [ComImport]
     public interface IVideoFormats : System.Collections.IEnumerable

@@ -8,7 +8,7 @@ namespace VIDEOCAPLib
     /// Dispatch-only interface for video inputs; members bind by DispId.
     /// </summary>
     [TypeLibType((short) 4096)]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A6E98D4D-D86D-47D2-9C88-9C9CDA17B09C")]
     [ComImport]
     public interface IVideoInputs : System.Collections.IEnumerable

@@ -10,7 +10,7 @@ namespace VIDEOCAPLib
     [Guid("5B0BD413-EBC9-4B48-9F99-414B25C867CE")]
     [ComImport]
     [TypeLibType((short) 4096)]
-    [InterfaceType((short) 2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IWMVProfiles : System.Collections.IEnumerable
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
