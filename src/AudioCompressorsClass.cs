@@ -10,7 +10,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("7CC09576-3DB2-45D8-A7CD-3671480B1071")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class AudioCompressorsClass : IAudioCompressors, AudioCompressors
     {
@@ -34,7 +34,7 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 }

@@ -8,7 +8,7 @@ namespace VIDEOCAPLib
     /// Coclass for the audio device collection; the Guid must match the registered COM class or
     /// creation fails.
     /// </summary>
-    [TypeLibType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("251E3BA8-6D98-49E5-B5B5-B69A176602B9")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -34,7 +34,7 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 }

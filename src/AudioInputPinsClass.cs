@@ -10,7 +10,7 @@ namespace VIDEOCAPLib
 	/// </summary>
 	[Guid("7C742A39-530A-4FC9-8EDE-97D5A57A60DB")]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType((short) 2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
 	public class AudioInputPinsClass : IAudioInputPins, AudioInputPins
 	{
@@ -38,7 +38,7 @@ namespace VIDEOCAPLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
-		[TypeLibFunc((short) 1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 }

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("72A4219D-8FC1-4E2B-A9C1-77654FD3B5BB")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class DevicesClass : IDevices, Devices
     {
@@ -31,7 +31,7 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc((short) 1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 }

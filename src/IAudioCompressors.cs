@@ -8,7 +8,7 @@ namespace VIDEOCAPLib
     /// Dispatch-only interface (InterfaceIsIDispatch), so calls bind through the DispIds below, not
     /// vtable order.
     /// </summary>
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("84AACB3E-E9E5-4DD2-A677-8A099A5BFF25")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
@@ -31,7 +31,7 @@ namespace VIDEOCAPLib
         /// COM object.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();

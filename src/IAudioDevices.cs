@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// matter.
     /// </summary>
     [Guid("D4E1418D-11CD-4AEF-BBBC-5518AB049180")]
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface IAudioDevices : System.Collections.IEnumerable
@@ -33,7 +33,7 @@ namespace VIDEOCAPLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
     }

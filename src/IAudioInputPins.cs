@@ -7,7 +7,7 @@ namespace VIDEOCAPLib
 	/// <summary>
 	/// Dispatch-only interface; members bind by the DispIds below, not by their order.
 	/// </summary>
-	[TypeLibType((short) 4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("1699DFCD-4AED-48A5-8C48-9CF2733F1F07")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
@@ -34,7 +34,7 @@ namespace VIDEOCAPLib
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[TypeLibFunc((short) 0x0001)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		new System.Collections.IEnumerator GetEnumerator();
 	}

@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace VIDEOCAPLib
 {
     /// <summary>
-    /// Dispatch-only interface (0x1000 equals 4096 in the other files); members bind by DispId.
+    /// Dispatch-only interface; members bind by DispId.
     /// </summary>
     [Guid("B0FB0862-4A4F-4395-BB42-8D31903ED98C")]
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short) 0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IDevices : System.Collections.IEnumerable
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace VIDEOCAPLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("D75BBF1B-BF82-4449-A616-AEC2EC167FE6")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IStillPinVideoFormats
     {

@@ -8,7 +8,7 @@ namespace VIDEOCAPLib
     /// Dispatch-only interface for TV channels; members bind by DispId.
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("5C67BD7A-E0FA-41EF-8A03-F04DE42B9705")]
     [ComImport]
     public interface ITVChannels : System.Collections.IEnumerable
@@ -36,7 +36,7 @@ namespace VIDEOCAPLib
         /// The new modifier hides IEnumerable.GetEnumerator so enumeration uses DispId -4.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
 	/// </summary>
 	[Guid("23A87658-4229-4F90-8E1A-05EBB407B71B")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType((short) 4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IVideoCompressor
 	{

@@ -7,7 +7,7 @@ namespace VIDEOCAPLib
     /// <summary>
     /// Has no enumerator, so compressors are reached only by index or name lookup.
     /// </summary>
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("19534C76-9593-4369-B2EF-7163D0AC5553")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]

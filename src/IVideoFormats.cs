@@ -10,7 +10,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("DD55C4EB-00E7-46AD-8137-E5A3EFA206E8")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IVideoFormats : System.Collections.IEnumerable
     {
@@ -41,7 +41,7 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 }

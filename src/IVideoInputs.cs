@@ -7,7 +7,7 @@ namespace VIDEOCAPLib
     /// <summary>
     /// Dispatch-only interface for video inputs; members bind by DispId.
     /// </summary>
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("A6E98D4D-D86D-47D2-9C88-9C9CDA17B09C")]
     [ComImport]
@@ -32,7 +32,7 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DispId(-4)]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 }

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
     /// </summary>
     [Guid("5B0BD413-EBC9-4B48-9F99-414B25C867CE")]
     [ComImport]
-    [TypeLibType((short) 4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IWMVProfiles : System.Collections.IEnumerable
     {
@@ -37,7 +37,7 @@ namespace VIDEOCAPLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 0x0001)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new System.Collections.IEnumerator GetEnumerator();
     }
 }

@@ -9,7 +9,7 @@ namespace VIDEOCAPLib
 	/// run time.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16) (4112)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[System.Runtime.InteropServices.Guid("9658F149-A4E1-4723-9250-C6E9260B15F3")]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DVideoCap

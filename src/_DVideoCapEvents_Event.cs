@@ -7,7 +7,7 @@ namespace VIDEOCAPLib
     /// it has no members.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType((short) 16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DVideoCapEvents_Event
     {
     }
